@@ -9,16 +9,17 @@ public class database : MonoBehaviour
     /// </summary>
     void ExecuteQuery(string txtQuery){
 
-		SqliteConnection conn = new SqliteConnection ("Data Source=Questions.db");
+		using (SqliteConnection conn = new SqliteConnection ("Data Source=Questions.db")) {
 		conn.Open ();
 		command = conn.CreateCommand ();
         command.CommandText = txtQuery;
 		command.ExecuteNonQuery ();
 		conn.Close ();
+		}
 	}
     // Use this for initialization
 	void Start () {
-        SqliteConnection conn = new SqliteConnection("Data Source=Questions.db");
+        using (SqliteConnection conn = new SqliteConnection("Data Source=Questions.db")) {
         conn.Open();
         command = conn.CreateCommand();
         command.CommandText = "SELECT Question FROM Question WHERE ID=0";
@@ -30,5 +31,6 @@ public class database : MonoBehaviour
             print(temp);
         }
         conn.Close();
+        }
     }
 }
